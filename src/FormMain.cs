@@ -148,9 +148,9 @@ namespace EMailCollector
 
                 DateTime dt = DateTime.Now;
 
-                // Not zero-padded, so 9:05:07 gives "EMail Addresses 9 5 7.txt". A run at the same
-                // time on another day reuses the name and overwrites it.
-                string sMyFile = sFolder + "EMail Addresses " + dt.Hour + " " + dt.Minute + " " + dt.Second + ".txt";
+                // Not zero-padded, so 9:05:07 on 14 December 2026 gives
+                // "EMail Addresses 2026 12 14 9 5 7.txt".
+                string sMyFile = sFolder + "EMail Addresses " + dt.Year + " " + dt.Month + " " + dt.Day + " " + dt.Hour + " " + dt.Minute + " " + dt.Second + ".txt";
 
                 bool bExtracted = false;
                 int iCount = aResult.Count();
