@@ -44,9 +44,7 @@ namespace EMailCollector
 
             foreach (string x in aString)
             {
-                var s = x;
-
-                s = s.Trim();
+                var s = x.Trim();
 
                 // Tokens of two characters or fewer are skipped, including the empty ones from
                 // adjacent separators.
@@ -195,9 +193,7 @@ namespace EMailCollector
         /// </summary>
         private string GetResultsFolder()
         {
-            string s = Path.GetTempPath();
-
-            string sFolder = s + "Fentalix EMail Collector" + "\\";
+            string sFolder = Path.GetTempPath() + "Fentalix EMail Collector" + "\\";
 
             Directory.CreateDirectory(sFolder);
 
